@@ -2,8 +2,8 @@ using UnityEngine;
 
 public partial class text : MonoBehaviour {
 	public text () {
-        // An odd start means the first click makes counter 2, which is even.
-        counter = 1;
+        // An even start means the first click makes counter odd, so the text shows.
+        counter = 0;
 	}
 
     void OnGUI()
@@ -19,8 +19,8 @@ public partial class text : MonoBehaviour {
             guiText.material.color = Color.yellow; 
             counter++;
         }
-        // This runs every OnGUI call, so the text stays disabled whenever counter is even,
-        // including right after a click that made it even.
+        // This runs every OnGUI call, so the text stays disabled whenever counter is even:
+        // before any click and after every second one.
         if (counter % 2 == 0)
         {
             guiText.enabled = false;

@@ -44,4 +44,19 @@ public class JobTests {
         Player.Frame(scene, "key Escape");
         Assert.True(Application.quitting);
     }
+
+    [Fact]
+    public void HelpShowsOnTheFirstClickAndHidesOnTheNext() {
+        MonoBehaviour[] scene = Player.Scene("buttons");
+        GUIText help = scene[1].guiText;
+        Player.Frame(scene, "click 43 60");
+        Assert.True(help.enabled);
+        Assert.StartsWith("INSTRUCTIONS:\n1- 4 Sets Of Each Exercise.", help.text);
+        Assert.Equal(Color.yellow, help.material.color);
+        Assert.Equal(new Vector2(1280 / -2.05f, 720 / 3), help.pixelOffset);
+        Player.Frame(scene, "click 43 60");
+        Assert.False(help.enabled);
+        Player.Frame(scene, "click 43 60");
+        Assert.True(help.enabled);
+    }
 }
