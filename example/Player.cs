@@ -22,7 +22,7 @@ public static class Player {
         KeyCode key;
         Input.click = words.Length == 3 && words[0] == "click" && float.TryParse(words[1], out x) && float.TryParse(words[2], out y)
             ? new Vector2(x, y) : (Vector2?)null;
-        Input.key = words.Length == 2 && words[0] == "key" && Enum.TryParse(words[1], out key) ? key : (KeyCode?)null;
+        Input.key = words.Length == 2 && words[0] == "key" && Enum.TryParse(words[1], out key) && key.ToString() == words[1] ? key : (KeyCode?)null;
         Application.openedURL = null;
         foreach (string message in new[] { "Update", "OnGUI" })
             foreach (MonoBehaviour script in scene) {

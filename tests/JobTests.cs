@@ -40,6 +40,7 @@ public class JobTests {
     public void EscapeQuitsAndAPlainFrameDoesNot() {
         MonoBehaviour[] scene = Player.Scene("Dance");
         Player.Frame(scene, "key Space");
+        Player.Frame(scene, "key 0");
         Assert.False(Application.quitting);
         Player.Frame(scene, "key Escape");
         Assert.True(Application.quitting);
